@@ -1,5 +1,116 @@
 #pragma warning disable 1591
 
+namespace RemoteServicesv2.Core {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Authentication", Namespace="http://schemas.datacontract.org/2004/07/RemoteServicesv2.Core")]
+    public partial class Authentication : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CustomerCode { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Password { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Username { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DeviceConfigCommand", Namespace="http://schemas.datacontract.org/2004/07/RemoteServicesv2.Core")]
+    public partial class DeviceConfigCommand : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int CommandId { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ConfigData { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLoadConfigCommandRequest", WrapperNamespace="http://www.magensa.net/RemoteServices/v2/", IsWrapped=true)]
+    public partial class GetLoadConfigCommandRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.magensa.net/RemoteServices/v2/", Order=0)]
+        public RemoteServicesv2.Core.Authentication Authentication;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.magensa.net/RemoteServices/v2/", Order=1)]
+        public string BillingLabel;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.magensa.net/RemoteServices/v2/", Order=2)]
+        public string CustomerTransactionID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.magensa.net/RemoteServices/v2/", Order=3)]
+        public string Challenge;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.magensa.net/RemoteServices/v2/", Order=4)]
+        public string ExistingConfig;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.magensa.net/RemoteServices/v2/", Order=5)]
+        public string KSN;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.magensa.net/RemoteServices/v2/", Order=6)]
+        public string KeyType;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.magensa.net/RemoteServices/v2/", Order=7)]
+        public string DeviceType;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.magensa.net/RemoteServices/v2/", Order=8)]
+        public System.Collections.Generic.KeyValuePair<string, string>[] AdditionalRequestData;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.magensa.net/RemoteServices/v2/", Order=9)]
+        public RemoteServicesv2.Core.DeviceConfigCommand[] ConfigCommands;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLoadConfigCommandResponse", WrapperNamespace="http://www.magensa.net/RemoteServices/v2/", IsWrapped=true)]
+    public partial class GetLoadConfigCommandResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.magensa.net/RemoteServices/v2/", Order=0)]
+        public System.Collections.Generic.KeyValuePair<string, string> Command;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPPKeyLoadCommandRequest", WrapperNamespace="http://www.magensa.net/RemoteServices/v2/", IsWrapped=true)]
+    public partial class GetPPKeyLoadCommandRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPPKeyLoadCommandResponse", WrapperNamespace="http://www.magensa.net/RemoteServices/v2/", IsWrapped=true)]
+    public partial class GetPPKeyLoadCommandResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAmkKeyLoadCommandRequest", WrapperNamespace="http://www.magensa.net/RemoteServices/v2/", IsWrapped=true)]
+    public partial class GetAmkKeyLoadCommandRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAmkKeyLoadCommandResponse", WrapperNamespace="http://www.magensa.net/RemoteServices/v2/", IsWrapped=true)]
+    public partial class GetAmkKeyLoadCommandResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCertLoadCommandRequest", WrapperNamespace="http://www.magensa.net/RemoteServices/v2/", IsWrapped=true)]
+    public partial class GetCertLoadCommandRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCertLoadCommandResponse", WrapperNamespace="http://www.magensa.net/RemoteServices/v2/", IsWrapped=true)]
+    public partial class GetCertLoadCommandResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCommandListByDeviceRequest", WrapperNamespace="http://www.magensa.net/RemoteServices/v2/", IsWrapped=true)]
+    public partial class GetCommandListByDeviceRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCommandListByDeviceResponse", WrapperNamespace="http://www.magensa.net/RemoteServices/v2/", IsWrapped=true)]
+    public partial class GetCommandListByDeviceResponse {
+    }
+}
+
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.magensa.net/RemoteServices/v2/", ConfigurationName="IPPSCRAv2")]
 public interface IPPSCRAv2 {
@@ -48,6 +159,18 @@ public interface IPPSCRAv2 {
     
     [System.ServiceModel.OperationContractAttribute(Action="http://www.magensa.net/RemoteServices/v2/IPPSCRAv2/GetCommandListByDevice", ReplyAction="http://www.magensa.net/RemoteServices/v2/IPPSCRAv2/GetCommandListByDeviceResponse")]
     System.Threading.Tasks.Task<RemoteServicesv2.Core.GetCommandListByDeviceResponse> GetCommandListByDeviceAsync(RemoteServicesv2.Core.GetCommandListByDeviceRequest request);
+}
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class PPSCRAv2Client : System.ServiceModel.ClientBase<IPPSCRAv2> {
+    
+    public PPSCRAv2Client() {
+    }
+    
+    public RemoteServicesv2.Core.GetLoadConfigCommandResponse GetLoadConfigCommand(RemoteServicesv2.Core.GetLoadConfigCommandRequest request) {
+        return base.Channel.GetLoadConfigCommand(request);
+    }
 }
 
 #pragma warning restore 1591
