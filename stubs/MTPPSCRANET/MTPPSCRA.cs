@@ -24,7 +24,6 @@ namespace MTPPSCRANET
 
         public void closeDevice()
         {
-            answers = null;
         }
 
         public int sendSpecialCommand(string command)
@@ -59,7 +58,7 @@ namespace MTPPSCRANET
         private string Answer(string name)
         {
             string answer;
-            if (answers == null || !answers.TryGetValue(name, out answer))
+            if (!answers.TryGetValue(name, out answer))
                 throw new Exception("The device has no answer for " + name + ".");
             return answer;
         }
