@@ -153,10 +153,12 @@ namespace PPSCARv2
                 ppscra.openDevice(string.Empty);
                 int r = ppscra.sendBigBlockData(0x58, cmd, ref pnResultCode);
                 int c = ppscra.sendSpecialCommand("58011F");
+                if (r != 0 || pnResultCode != 0 || c != 0)
+                    throw new Exception("The device rejected the config (codes " + r + ", " + pnResultCode + ", " + c + ").");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                Console.WriteLine(ex.Message);
+                throw;
             }
             finally
             {

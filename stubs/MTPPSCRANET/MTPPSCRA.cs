@@ -1,7 +1,7 @@
 // Stand-in for MagTek's MTPPSCRANET library and the PIN pad it drives: the connected
 // device is the text file that MTPPSCRA_DEVICE names, one answer a line
-// ("KSN <ksn>", "CONFIG <hex>", "<special command> <hex>"), and what the device
-// receives is printed.
+// ("KSN <ksn>", "CONFIG <hex>", "<special command> <hex>", and "BLOCK <result code>"
+// for a device that rejects the config block), and what the device receives is printed.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -51,7 +51,7 @@ namespace MTPPSCRANET
         public int sendBigBlockData(int type, byte[] data, ref int pnResultCode)
         {
             Console.WriteLine("Device received block " + type.ToString("X2") + " " + BitConverter.ToString(data).Replace("-", ""));
-            pnResultCode = 0;
+            pnResultCode = answers.ContainsKey("BLOCK") ? int.Parse(Answer("BLOCK")) : 0;
             return 0;
         }
 

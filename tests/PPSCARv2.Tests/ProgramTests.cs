@@ -61,6 +61,18 @@ namespace PPSCARv2.Tests
         }
 
         [Fact]
+        public void ReportsAnErrorWhenTheDeviceRejectsTheConfigBlock()
+        {
+            string device = Path.GetTempFileName();
+            File.WriteAllLines(device, new[] { "KSN 9010010B0C2B3C000001", "CONFIG 010000000000000000", "0B0B 000102030405060708090A0B0C0D0E0F", "BLOCK 5" });
+
+            string output = Run(device);
+
+            Assert.Contains("An error occurred:", output);
+            Assert.DoesNotContain("Process complete.", output);
+        }
+
+        [Fact]
         public void WithoutADevicePrintsTheServiceFault()
         {
             string output = Run(null);
