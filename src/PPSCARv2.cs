@@ -156,10 +156,6 @@ namespace PPSCARv2
                 if (r != 0 || pnResultCode != 0 || c != 0)
                     throw new Exception("The device rejected the config (codes " + r + ", " + pnResultCode + ", " + c + ").");
             }
-            catch (Exception)
-            {
-                throw;
-            }
             finally
             {
                 //Close connection to device
